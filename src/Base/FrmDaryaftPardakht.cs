@@ -97,6 +97,7 @@ namespace Saham.Base
 
             if (PostID != -1)
             {
+                CmbName.SelectedValue = FkPersonID;
                 TxtMablagh.Text = this.Mablagh.ToString();
                 TxtDate.Text = PayDate;
                 TxtDesc.Text = PayDesc;

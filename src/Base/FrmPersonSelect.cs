@@ -134,9 +134,7 @@ namespace Saham.Base
             PName = dataGridView1.CurrentRow.Cells["pNameDataGridViewTextBoxColumn"].Value.ToString();
             NationCode = dataGridView1.CurrentRow.Cells["nationCodeDataGridViewTextBoxColumn"].Value.ToString();
             mob = dataGridView1.CurrentRow.Cells["mobDataGridViewTextBoxColumn"].Value.ToString();
-            // The value returned as KodBoursi1 is read from the UserKargozari (online trading
-            // code) column, not from the KodBoursi column.
-            KodBoursi1 = dataGridView1.CurrentRow.Cells["UserKargozari"].Value.ToString();
+            KodBoursi1 = dataGridView1.CurrentRow.Cells["KodBoursi"].Value.ToString();
             try
             {
                 // An empty (DBNull) percentage fails the int cast, so it falls back to 0.
@@ -293,6 +291,7 @@ namespace Saham.Base
             // 
             this.tblPersonBindingSource.DataMember = "TblPerson";
             this.tblPersonBindingSource.DataSource = this.sahamDBDataSet;
+            this.tblPersonBindingSource.ListChanged += new ListChangedEventHandler(this.tblPersonBindingSource_ListChanged);
             // 
             // sahamDBDataSet
             // 

@@ -51,6 +51,10 @@ namespace Saham.Base
         private DataGridView dataGridView3;
         private Label label11;
         private Button BtnSarchPerson2;
+        private Button BtnKh;
+        private Button BtnFr;
+        private Button BtnKhAvval;
+        private Button BtnDarPar;
         private TextBox TxtName;
         private Label label2;
         private SahamDBDataSet sahamDBDataSet;
@@ -1208,6 +1212,10 @@ namespace Saham.Base
             this.mandeKhTableAdapter1 = new Saham.CalcDataSetTableAdapters.MandeKhTableAdapter();
             this.mandeNaghdiTableAdapter1 = new Saham.CalcDataSetTableAdapters.MandeNaghdiTableAdapter();
             this.BtnSarchPerson2 = new Button();
+            this.BtnKh = new Button();
+            this.BtnFr = new Button();
+            this.BtnKhAvval = new Button();
+            this.BtnDarPar = new Button();
             this.toolTip1 = new ToolTip(this.components);
             this.tblPaymentsTableAdapter1 = new Saham.SahamDBDataSetTableAdapters.TblPaymentsTableAdapter();
             this.portAfradTableAdapter = new Saham.SahamDBDataSetTableAdapters.PortAfradTableAdapter();
@@ -3459,6 +3467,50 @@ namespace Saham.Base
             this.BtnSarchPerson2.UseVisualStyleBackColor = false;
             this.BtnSarchPerson2.Click += new EventHandler(this.BtnSarchPerson2_Click);
             // 
+            // BtnKh
+            // 
+            this.BtnKh.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.BtnKh.Location = new Point(615, 40);
+            this.BtnKh.Name = "BtnKh";
+            this.BtnKh.Size = new Size(100, 27);
+            this.BtnKh.TabIndex = 243;
+            this.BtnKh.Text = "خرید";
+            this.BtnKh.UseVisualStyleBackColor = true;
+            this.BtnKh.Click += new EventHandler(this.BtnKh_Click);
+            // 
+            // BtnFr
+            // 
+            this.BtnFr.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.BtnFr.Location = new Point(510, 40);
+            this.BtnFr.Name = "BtnFr";
+            this.BtnFr.Size = new Size(100, 27);
+            this.BtnFr.TabIndex = 244;
+            this.BtnFr.Text = "فروش";
+            this.BtnFr.UseVisualStyleBackColor = true;
+            this.BtnFr.Click += new EventHandler(this.BtnFr_Click);
+            // 
+            // BtnKhAvval
+            // 
+            this.BtnKhAvval.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.BtnKhAvval.Location = new Point(615, 70);
+            this.BtnKhAvval.Name = "BtnKhAvval";
+            this.BtnKhAvval.Size = new Size(100, 27);
+            this.BtnKhAvval.TabIndex = 245;
+            this.BtnKhAvval.Text = "موجودی اول دوره";
+            this.BtnKhAvval.UseVisualStyleBackColor = true;
+            this.BtnKhAvval.Click += new EventHandler(this.BtnKhAvval_Click);
+            // 
+            // BtnDarPar
+            // 
+            this.BtnDarPar.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.BtnDarPar.Location = new Point(510, 70);
+            this.BtnDarPar.Name = "BtnDarPar";
+            this.BtnDarPar.Size = new Size(100, 27);
+            this.BtnDarPar.TabIndex = 246;
+            this.BtnDarPar.Text = "واریز و برداشت";
+            this.BtnDarPar.UseVisualStyleBackColor = true;
+            this.BtnDarPar.Click += new EventHandler(this.BtnDarPar_Click);
+            // 
             // tblPaymentsTableAdapter1
             // 
             this.tblPaymentsTableAdapter1.ClearBeforeFill = true;
@@ -3551,6 +3603,10 @@ namespace Saham.Base
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.label11);
             this.Controls.Add(this.BtnSarchPerson2);
+            this.Controls.Add(this.BtnKh);
+            this.Controls.Add(this.BtnFr);
+            this.Controls.Add(this.BtnKhAvval);
+            this.Controls.Add(this.BtnDarPar);
             this.Controls.Add(this.TxtName);
             this.Controls.Add(this.label2);
             this.Font = new Font("Shabnam", 9.25F);

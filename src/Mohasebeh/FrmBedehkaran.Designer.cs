@@ -61,6 +61,7 @@ namespace Saham.Mohasebeh
             this.label14 = new System.Windows.Forms.Label();
             this.TxtEdate = new System.Windows.Forms.TextBox();
             this.label50 = new System.Windows.Forms.Label();
+            this.button1 = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.payanGharardadBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.calcDataSet)).BeginInit();
@@ -469,6 +470,16 @@ namespace Saham.Mohasebeh
             this.label50.TabIndex = 261;
             this.label50.Text = "تاریخ پایان قرارداد  تا:";
             // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(243, 46);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(75, 28);
+            this.button1.TabIndex = 263;
+            this.button1.Text = "نمایش";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
             // FrmBedehkaran
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
@@ -477,6 +488,7 @@ namespace Saham.Mohasebeh
             this.ClientSize = new System.Drawing.Size(1017, 473);
             this.Controls.Add(this.TxtEdate);
             this.Controls.Add(this.label50);
+            this.Controls.Add(this.button1);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.LblFormName);
@@ -540,5 +552,6 @@ namespace Saham.Mohasebeh
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.TextBox TxtEdate;
         private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Button button1;
     }
 }

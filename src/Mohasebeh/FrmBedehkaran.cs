@@ -28,7 +28,7 @@ namespace Saham.Mohasebeh
 
         private void button1_Click(object sender, EventArgs e)
         {
-
+            this.payanGharardadTableAdapter.FillByIsNotTasvieh(calcDataSet.PayanGharardad, TxtEdate.Text);
         }
 
         private void payanGharardadBindingSource_ListChanged(object sender, ListChangedEventArgs e)
