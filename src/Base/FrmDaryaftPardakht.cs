@@ -93,11 +93,14 @@ namespace Saham.Base
 
         private void FrmDaryaftPardakht_Load(object sender, EventArgs e)
         {
+            // The fill selects the first person, whose id CmbName_SelectedIndexChanged writes into
+            // FkPersonID, so the caller's person is kept first.
+            int personID = FkPersonID;
             tblPersonTableAdapter.Fill(sahamDBDataSet.TblPerson);
 
             if (PostID != -1)
             {
-                CmbName.SelectedValue = FkPersonID;
+                CmbName.SelectedValue = personID;
                 TxtMablagh.Text = this.Mablagh.ToString();
                 TxtDate.Text = PayDate;
                 TxtDesc.Text = PayDesc;
