@@ -122,6 +122,8 @@ namespace Saham
             // 
             // dataGridView1
             // 
+            // Under Mono a bound grid's new-row line keeps a pending row that hides the filled rows.
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {

@@ -137,6 +137,14 @@ namespace Saham.Tests
             throw new ArgumentException(name);
         }
 
+        /// <summary>
+        /// What the form's own method of that name returns, called without arguments.
+        /// </summary>
+        public static T Result<T>(object form, string method)
+        {
+            return (T)form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, null);
+        }
+
         public static void Call(object form, string handler)
         {
             for (Type type = form.GetType(); type != null; type = type.BaseType)
