@@ -103,7 +103,7 @@ namespace Saham.Base
         }
 
         /// <summary>
-        /// Empty text counts as 0 and the thousands separators are dropped.
+        /// Empty or out-of-range text counts as 0 and the thousands separators are dropped.
         /// </summary>
         protected static decimal ToDecimal(string text)
         {
@@ -130,7 +130,7 @@ namespace Saham.Base
                 MessageBox.Show(".سهامدار و نماد را انتخاب کنید");
                 return;
             }
-            Tedad = (int)ToDecimal(TxtTedad.Text);
+            int.TryParse(TxtTedad.Text.Replace(",", "").Trim(), out Tedad);
             PriceKol = ToDecimal(TxtPriceKol.Text);
             if (Tedad == 0 || PriceKol == 0)
             {

@@ -108,7 +108,7 @@ namespace Saham.Tests
         }
 
         [Fact]
-        public void AnEntryWithoutSymbolOrAmountIsRefused()
+        public void AnEntryWithoutSymbolOrWithAnEmptyOrOutOfRangeAmountIsRefused()
         {
             List<string> messages = null;
             Ui.OnDialog<FrmKhFrAdd>(k =>
@@ -119,10 +119,13 @@ namespace Saham.Tests
                 Ui.Call(k, "BtnSave_Click");
                 Ui.Get<ComboBox>(k, "CmbNamad").SelectedValue = (int)foulad;
                 Ui.Call(k, "BtnSave_Click");
+                Ui.Get<TextBox>(k, "TxtTedad").Text = "10004000000";
+                Ui.Get<TextBox>(k, "TxtPriceKol").Text = "4000000";
+                Ui.Call(k, "BtnSave_Click");
             });
             Ui.Get<Button>(frm, "BtnKh").PerformClick();
 
-            Assert.Equal(new[] { ".سهامدار و نماد را انتخاب کنید", ".تعداد یا مبلغ وارد نشده است" }, messages);
+            Assert.Equal(new[] { ".سهامدار و نماد را انتخاب کنید", ".تعداد یا مبلغ وارد نشده است", ".تعداد یا مبلغ وارد نشده است" }, messages);
             Assert.Empty(db.Rows("SELECT * FROM TblDetails"));
             frm.Dispose();
         }
