@@ -70,20 +70,19 @@ namespace Saham.Base
         {
             Rectangle bounds = e.MarginBounds;
             float width = bounds.Width / (float)Math.Max(1, Headers.Length);
-            StringFormat format = new StringFormat(StringFormatFlags.DirectionRightToLeft);
             using (Font titleFont = new Font("Shabnam", 14F, FontStyle.Bold))
             using (Font font = new Font("Shabnam", 10F))
             using (Font headerFont = new Font("Shabnam", 10F, FontStyle.Bold))
             {
                 float y = bounds.Top;
-                e.Graphics.DrawString(LblFormName.Text, titleFont, Brushes.Black, new RectangleF(bounds.Left, y, bounds.Width, titleFont.Height), format);
+                DrawLine(e.Graphics, new string[] { LblFormName.Text }, titleFont, bounds.Right, y, width);
                 y += titleFont.Height * 2;
-                DrawLine(e.Graphics, Headers, headerFont, bounds.Right, y, width, format);
+                DrawLine(e.Graphics, Headers, headerFont, bounds.Right, y, width);
                 y += headerFont.Height * 1.5F;
                 e.Graphics.DrawLine(Pens.Black, bounds.Left, y - headerFont.Height * 0.25F, bounds.Right, y - headerFont.Height * 0.25F);
                 while (nextLine < pageLines.Count && y + font.Height <= bounds.Bottom)
                 {
-                    DrawLine(e.Graphics, pageLines[nextLine], font, bounds.Right, y, width, format);
+                    DrawLine(e.Graphics, pageLines[nextLine], font, bounds.Right, y, width);
                     y += font.Height * 1.3F;
                     nextLine++;
                 }
@@ -91,14 +90,22 @@ namespace Saham.Base
             e.HasMorePages = nextLine < pageLines.Count;
         }
 
-        private static void DrawLine(Graphics graphics, string[] cells, Font font, float right, float y, float width, StringFormat format)
+        /// <summary>
+        /// Each cell ends at its column's right edge. Text is drawn from a point, since Mono's
+        /// printer drops text laid out in a rectangle.
+        /// </summary>
+        private static void DrawLine(Graphics graphics, string[] cells, Font font, float right, float y, float width)
         {
             for (int i = 0; i < cells.Length; i++)
-                graphics.DrawString(cells[i], font, Brushes.Black, new RectangleF(right - (i + 1) * width, y, width, font.Height), format);
+                graphics.DrawString(cells[i], font, Brushes.Black, right - i * width - graphics.MeasureString(cells[i], font).Width, y);
         }
 
+        /// <summary>
+        /// The preview leaves its own controller on the document, so the printer's is set again.
+        /// </summary>
         private void BtnPrint_Click(object sender, EventArgs e)
         {
+            printDocument1.PrintController = new StandardPrintController();
             printDocument1.Print();
         }
 
@@ -134,10 +141,10 @@ namespace Saham.Base
             // 
             // BtnPrint
             // 
-            this.BtnPrint.Anchor = AnchorStyles.Top | AnchorStyles.Left;
+            this.BtnPrint.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.BtnPrint.Image = global::Saham.Properties.Resources._24;
             this.BtnPrint.ImageAlign = ContentAlignment.MiddleLeft;
-            this.BtnPrint.Location = new Point(5, 3);
+            this.BtnPrint.Location = new Point(705, 3);
             this.BtnPrint.Name = "BtnPrint";
             this.BtnPrint.Size = new Size(90, 29);
             this.BtnPrint.TabIndex = 0;
