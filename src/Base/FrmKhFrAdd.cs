@@ -138,7 +138,6 @@ namespace Saham.Base
                 return;
             }
             FKNamadID = (int)CmbNamad.SelectedValue;
-            Namad = CmbNamad.Text;
             KharidDate = TxtDate.Text;
             Notes = TxtNotes.Text;
             SaveRow();

@@ -131,6 +131,22 @@ namespace Saham.Tests
         }
 
         [Fact]
+        public void APaymentEnteredFromThePortfolioIsRecorded()
+        {
+            Ui.OnDialog<FrmDaryaftPardakht>(d =>
+            {
+                Ui.MessageBoxes();
+                Ui.Get<ComboBox>(d, "CmbName").Text = "علی رضایی";
+                Ui.Get<TextBox>(d, "TxtMablagh").Text = "5000000";
+                Ui.Call(d, "BtnSave_Click");
+            });
+            Ui.Get<Button>(frm, "BtnDarPar").PerformClick();
+
+            Assert.Equal(new[] { "1|0|5000000|واریز به کد" }, db.Rows("SELECT FkPersonID, PayBed, PayBes, PayType FROM TblPayments"));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void AnOpeningBalanceCountsInTheProfitFigure()
         {
             string caption = null;
