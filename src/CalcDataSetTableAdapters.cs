@@ -66,7 +66,7 @@ namespace Saham.CalcDataSetTableAdapters
     {
         public object MandeNaghdiKolBy(int FkPersonID)
         {
-            return Scalar("SELECT SUM(PayBes - PayBed) FROM TblPayments WHERE FkPersonID = @p0", FkPersonID);
+            return Scalar(Saham.SahamDBDataSetTableAdapters.TblPaymentsTableAdapter.BalanceSql, FkPersonID);
         }
     }
 
@@ -74,7 +74,7 @@ namespace Saham.CalcDataSetTableAdapters
     {
         public object MandeKhKolBy(int FkPersonID)
         {
-            return Scalar("SELECT SUM(PriceKh - PriceFr) FROM TblDetails WHERE FkPersonID = @p0", FkPersonID);
+            return Scalar(Saham.SahamDBDataSetTableAdapters.TblDetailsTableAdapter.BalanceSql, FkPersonID);
         }
     }
 }

@@ -21,6 +21,11 @@ namespace Saham.SahamDBDataSetTableAdapters
 
     public class TblPaymentsTableAdapter : TableAdapterBase
     {
+        /// <summary>
+        /// The person's cash balance over all their payments, SUM(PayBes - PayBed).
+        /// </summary>
+        internal const string BalanceSql = "SELECT SUM(PayBes - PayBed) FROM TblPayments WHERE FkPersonID = @p0";
+
         public int FillByPersonID(SahamDBDataSet.TblPaymentsDataTable dataTable, int FkPersonID)
         {
             return FillTable(dataTable, "SELECT * FROM TblPayments WHERE FkPersonID = @p0 ORDER BY PayDate, SarmayehID", FkPersonID);
@@ -45,7 +50,7 @@ namespace Saham.SahamDBDataSetTableAdapters
 
         public object GHabeleBardasht(int FkPersonID)
         {
-            return Scalar("SELECT SUM(PayBes - PayBed) FROM TblPayments WHERE FkPersonID = @p0", FkPersonID);
+            return Scalar(BalanceSql, FkPersonID);
         }
 
         public int Insert(int FkPersonID, string PayDate, decimal PayBed, decimal PayBes, string PayDesc, string PayType, string Tarakonesh)
@@ -63,9 +68,14 @@ namespace Saham.SahamDBDataSetTableAdapters
 
     public class TblDetailsTableAdapter : TableAdapterBase
     {
+        /// <summary>
+        /// What the person's trades cost net, SUM(PriceKh - PriceFr) over all of them.
+        /// </summary>
+        internal const string BalanceSql = "SELECT SUM(PriceKh - PriceFr) FROM TblDetails WHERE FkPersonID = @p0";
+
         public object MandeNaghdiAzFr(int FkPersonID)
         {
-            return Scalar("SELECT SUM(PriceKh - PriceFr) FROM TblDetails WHERE FkPersonID = @p0", FkPersonID);
+            return Scalar(BalanceSql, FkPersonID);
         }
 
         public int Delete(int DatailsID)
