@@ -15,10 +15,15 @@ namespace Saham.CalcDataSetTableAdapters
 
     public class PayanGharardadTableAdapter : TableAdapterBase
     {
-        private const string Select = "SELECT * FROM TblPerson p INNER JOIN TblGharardad g ON g.FKPersonID = p.PersonID WHERE p.IsTasvieh = 0 ";
+        /// <summary>
+        /// Open people with their current contract, the one with the latest Edate, as FrmPortAfrad
+        /// takes it.
+        /// </summary>
+        private const string Select = "SELECT * FROM TblPerson p INNER JOIN TblGharardad g ON g.FKPersonID = p.PersonID WHERE p.IsTasvieh = 0 " +
+            "AND g.IDGharardad = (SELECT IDGharardad FROM TblGharardad WHERE FKPersonID = p.PersonID ORDER BY Edate DESC LIMIT 1) ";
 
         /// <summary>
-        /// Open people with their contracts that started by TodayDate.
+        /// Open people whose current contract started by TodayDate.
         /// </summary>
         public int FillBy(CalcDataSet.PayanGharardadDataTable dataTable, string TodayDate)
         {
@@ -26,7 +31,7 @@ namespace Saham.CalcDataSetTableAdapters
         }
 
         /// <summary>
-        /// Open people whose contract ended by Edate.
+        /// Open people whose current contract ended by Edate.
         /// </summary>
         public int FillByIsNotTasvieh(CalcDataSet.PayanGharardadDataTable dataTable, string Edate)
         {

@@ -69,9 +69,10 @@ namespace Saham.SahamDBDataSetTableAdapters
     public class TblDetailsTableAdapter : TableAdapterBase
     {
         /// <summary>
-        /// What the person's trades cost net, SUM(PriceKh - PriceFr) over all of them.
+        /// What the person's trades cost net, SUM(PriceKh - PriceFr) over all of them. Opening
+        /// balances were held before the period and cost no cash, so they are left out.
         /// </summary>
-        internal const string BalanceSql = "SELECT SUM(PriceKh - PriceFr) FROM TblDetails WHERE FkPersonID = @p0";
+        internal const string BalanceSql = "SELECT SUM(PriceKh - PriceFr) FROM TblDetails WHERE FkPersonID = @p0 AND IsAvval = 0";
 
         public object MandeNaghdiAzFr(int FkPersonID)
         {
@@ -106,14 +107,15 @@ namespace Saham.SahamDBDataSetTableAdapters
     public class PortAfradTableAdapter : TableAdapterBase
     {
         /// <summary>
-        /// The person's trades with their symbol: FkNamad is the symbol's name, IDNamad its id.
+        /// The person's buys and sales with their symbol, opening balances left out: FkNamad is the
+        /// symbol's name, IDNamad its id.
         /// </summary>
         public int FillBy(SahamDBDataSet.PortAfradDataTable dataTable, int FkPersonID)
         {
             return FillTable(dataTable,
                 "SELECT d.DatailsID, d.FkPersonID, n.NamadId AS IDNamad, n.NamadName AS FkNamad, n.NamadGroup, n.NamadCoName AS NamadCo, d.DateFactor, " +
                 "d.TedadKh, d.TedadFr, d.PriceKh, d.PriceFr, d.PriceB, d.SoudLimit, d.ZianLimit, d.Notes " +
-                "FROM TblDetails d INNER JOIN TblNamad n ON n.NamadId = d.FKNamadID WHERE d.FkPersonID = @p0 ORDER BY d.DateFactor, d.DatailsID",
+                "FROM TblDetails d INNER JOIN TblNamad n ON n.NamadId = d.FKNamadID WHERE d.FkPersonID = @p0 AND d.IsAvval = 0 ORDER BY d.DateFactor, d.DatailsID",
                 FkPersonID);
         }
     }

@@ -45,6 +45,21 @@ namespace Saham.Tests
         }
 
         [Fact]
+        public void BothListsTakeOnlyAPersonsLatestContract()
+        {
+            long person = db.Person("A", "A");
+            db.Contract(person, Ui.Day(-400), Ui.Day(-40));
+            db.Contract(person, Ui.Day(-39), Ui.Day(300));
+            DataGridView debtors = Ui.Get<DataGridView>(Ui.Show(new FrmBedehkaran()), "dataGridView1");
+            DataGridView due = Ui.Get<DataGridView>(Ui.Show(new FrmEkhtarPayan()), "dataGridView1");
+
+            Assert.Equal(0, debtors.RowCount);
+            Assert.Equal("A 300", Names(due) + " " + Ui.Cell(due, 0, "DayCount"));
+            debtors.FindForm().Dispose();
+            due.FindForm().Dispose();
+        }
+
+        [Fact]
         public void EkhtarPayanShowsDaysLeftAndKeepsThoseDueWithinTheDaysTyped()
         {
             Contract("A", -100, -5);

@@ -154,14 +154,16 @@ namespace Saham.Tests
             {
                 caption = k.LblKhFr.Text;
                 Ui.Get<MaskedTextBox>(k, "TxtDate").Text = "1405/01/01";
-                Enter(k, "500", "2500000");
+                Enter(k, "500", "2000000");
             });
             Ui.Get<Button>(frm, "BtnKhAvval").PerformClick();
             Search();
 
             Assert.Equal("موجودی سهم اول دوره", caption);
             Assert.Equal("2,500,000", Ui.Get<TextBox>(frm, "TxtArzeshSaham").Text);
-            Assert.Equal("-2,500,000", Ui.Get<TextBox>(frm, "TxtSoudKhFr").Text);
+            Assert.Equal("500,000", Ui.Get<TextBox>(frm, "TxtSoudKhFr").Text);
+            // Held before the period, the opening balance cost no cash.
+            Assert.Equal("0 0", Ui.Get<TextBox>(frm, "TxtMandeSandough").Text + " " + Ui.Get<TextBox>(frm, "TxtGhodratKhNahaii").Text);
             Assert.Equal(new[] { "-1" }, db.Rows("SELECT IsAvval FROM TblDetails"));
             frm.Dispose();
         }
