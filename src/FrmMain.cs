@@ -51,33 +51,75 @@ namespace Saham
             new FrmTestiiiiii().ShowDialog();
         }
 
-        private Button NewButton(string name, string text, int top, EventHandler click)
-        {
-            Button button = new Button();
-            button.Location = new Point(20, top);
-            button.Name = name;
-            button.Size = new Size(260, 34);
-            button.Text = text;
-            button.UseVisualStyleBackColor = true;
-            button.Click += click;
-            this.Controls.Add(button);
-            return button;
-        }
-
         private void InitializeComponent()
         {
+            this.BtnPortAfrad = new Button();
+            this.BtnDaryaftPardakht = new Button();
+            this.BtnBedehkaran = new Button();
+            this.BtnEkhtarPayan = new Button();
+            this.BtnTestiiiiii = new Button();
             this.SuspendLayout();
-            this.BtnPortAfrad = NewButton("BtnPortAfrad", "وضعیت سبـــد سهامداران", 20, this.BtnPortAfrad_Click);
-            this.BtnDaryaftPardakht = NewButton("BtnDaryaftPardakht", "واریــــز و بــرداشـــت", 60, this.BtnDaryaftPardakht_Click);
-            this.BtnBedehkaran = NewButton("BtnBedehkaran", "لیســت بدهــــــکاران کارمـــزد", 100, this.BtnBedehkaran_Click);
-            this.BtnEkhtarPayan = NewButton("BtnEkhtarPayan", "اخطار پایان دوره قرارداد", 140, this.BtnEkhtarPayan_Click);
-            this.BtnTestiiiiii = NewButton("BtnTestiiiiii", "دیده بان بازار", 180, this.BtnTestiiiiii_Click);
+            // 
+            // BtnPortAfrad
+            // 
+            this.BtnPortAfrad.Location = new Point(20, 20);
+            this.BtnPortAfrad.Name = "BtnPortAfrad";
+            this.BtnPortAfrad.Size = new Size(260, 34);
+            this.BtnPortAfrad.TabIndex = 0;
+            this.BtnPortAfrad.Text = "وضعیت سبـــد سهامداران";
+            this.BtnPortAfrad.UseVisualStyleBackColor = true;
+            this.BtnPortAfrad.Click += new EventHandler(this.BtnPortAfrad_Click);
+            // 
+            // BtnDaryaftPardakht
+            // 
+            this.BtnDaryaftPardakht.Location = new Point(20, 60);
+            this.BtnDaryaftPardakht.Name = "BtnDaryaftPardakht";
+            this.BtnDaryaftPardakht.Size = new Size(260, 34);
+            this.BtnDaryaftPardakht.TabIndex = 1;
+            this.BtnDaryaftPardakht.Text = "واریــــز و بــرداشـــت";
+            this.BtnDaryaftPardakht.UseVisualStyleBackColor = true;
+            this.BtnDaryaftPardakht.Click += new EventHandler(this.BtnDaryaftPardakht_Click);
+            // 
+            // BtnBedehkaran
+            // 
+            this.BtnBedehkaran.Location = new Point(20, 100);
+            this.BtnBedehkaran.Name = "BtnBedehkaran";
+            this.BtnBedehkaran.Size = new Size(260, 34);
+            this.BtnBedehkaran.TabIndex = 2;
+            this.BtnBedehkaran.Text = "لیســت بدهــــــکاران کارمـــزد";
+            this.BtnBedehkaran.UseVisualStyleBackColor = true;
+            this.BtnBedehkaran.Click += new EventHandler(this.BtnBedehkaran_Click);
+            // 
+            // BtnEkhtarPayan
+            // 
+            this.BtnEkhtarPayan.Location = new Point(20, 140);
+            this.BtnEkhtarPayan.Name = "BtnEkhtarPayan";
+            this.BtnEkhtarPayan.Size = new Size(260, 34);
+            this.BtnEkhtarPayan.TabIndex = 3;
+            this.BtnEkhtarPayan.Text = "اخطار پایان دوره قرارداد";
+            this.BtnEkhtarPayan.UseVisualStyleBackColor = true;
+            this.BtnEkhtarPayan.Click += new EventHandler(this.BtnEkhtarPayan_Click);
+            // 
+            // BtnTestiiiiii
+            // 
+            this.BtnTestiiiiii.Location = new Point(20, 180);
+            this.BtnTestiiiiii.Name = "BtnTestiiiiii";
+            this.BtnTestiiiiii.Size = new Size(260, 34);
+            this.BtnTestiiiiii.TabIndex = 4;
+            this.BtnTestiiiiii.Text = "دیده بان بازار";
+            this.BtnTestiiiiii.UseVisualStyleBackColor = true;
+            this.BtnTestiiiiii.Click += new EventHandler(this.BtnTestiiiiii_Click);
             // 
             // FrmMain
             // 
             this.AutoScaleDimensions = new SizeF(7F, 16F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(300, 234);
+            this.Controls.Add(this.BtnPortAfrad);
+            this.Controls.Add(this.BtnDaryaftPardakht);
+            this.Controls.Add(this.BtnBedehkaran);
+            this.Controls.Add(this.BtnEkhtarPayan);
+            this.Controls.Add(this.BtnTestiiiiii);
             this.Font = new Font("Shabnam", 9.25F);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;

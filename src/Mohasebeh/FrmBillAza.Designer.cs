@@ -13,17 +13,6 @@ namespace Saham.Mohasebeh
             base.Dispose(disposing);
         }
 
-        private System.Windows.Forms.DataGridViewTextBoxColumn NewColumn(string property, string header, bool visible)
-        {
-            System.Windows.Forms.DataGridViewTextBoxColumn column = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            column.DataPropertyName = property;
-            column.HeaderText = header;
-            column.Name = char.ToLower(property[0]) + property.Substring(1) + "DataGridViewTextBoxColumn";
-            column.ReadOnly = true;
-            column.Visible = visible;
-            return column;
-        }
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -34,14 +23,14 @@ namespace Saham.Mohasebeh
             this.TxtName = new System.Windows.Forms.TextBox();
             this.BtnSarchPerson = new System.Windows.Forms.Button();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
-            this.sarmayehIDDataGridViewTextBoxColumn = NewColumn("SarmayehID", "SarmayehID", false);
-            this.fkPersonIDDataGridViewTextBoxColumn = NewColumn("FkPersonID", "FkPersonID", false);
-            this.payDateDataGridViewTextBoxColumn = NewColumn("PayDate", "تاریخ", true);
-            this.payTypeDataGridViewTextBoxColumn = NewColumn("PayType", "نوع سند", true);
-            this.payDescDataGridViewTextBoxColumn = NewColumn("PayDesc", "توضیحات", true);
-            this.tarakoneshDataGridViewTextBoxColumn = NewColumn("Tarakonesh", "شماره تراکنش", true);
-            this.payBedDataGridViewTextBoxColumn = NewColumn("PayBed", "بدهکار", true);
-            this.payBesDataGridViewTextBoxColumn = NewColumn("PayBes", "بستانکار", true);
+            this.sarmayehIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.fkPersonIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.payDateDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.payTypeDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.payDescDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tarakoneshDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.payBedDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.payBesDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tblPaymentsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.sahamDBDataSet = new Saham.SahamDBDataSet();
             this.tblPaymentsTableAdapter = new Saham.SahamDBDataSetTableAdapters.TblPaymentsTableAdapter();
@@ -136,6 +125,64 @@ namespace Saham.Mohasebeh
             this.dataGridView1.Size = new System.Drawing.Size(790, 330);
             this.dataGridView1.TabIndex = 2;
             this.dataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
+            // 
+            // sarmayehIDDataGridViewTextBoxColumn
+            // 
+            this.sarmayehIDDataGridViewTextBoxColumn.DataPropertyName = "SarmayehID";
+            this.sarmayehIDDataGridViewTextBoxColumn.HeaderText = "SarmayehID";
+            this.sarmayehIDDataGridViewTextBoxColumn.Name = "sarmayehIDDataGridViewTextBoxColumn";
+            this.sarmayehIDDataGridViewTextBoxColumn.ReadOnly = true;
+            this.sarmayehIDDataGridViewTextBoxColumn.Visible = false;
+            // 
+            // fkPersonIDDataGridViewTextBoxColumn
+            // 
+            this.fkPersonIDDataGridViewTextBoxColumn.DataPropertyName = "FkPersonID";
+            this.fkPersonIDDataGridViewTextBoxColumn.HeaderText = "FkPersonID";
+            this.fkPersonIDDataGridViewTextBoxColumn.Name = "fkPersonIDDataGridViewTextBoxColumn";
+            this.fkPersonIDDataGridViewTextBoxColumn.ReadOnly = true;
+            this.fkPersonIDDataGridViewTextBoxColumn.Visible = false;
+            // 
+            // payDateDataGridViewTextBoxColumn
+            // 
+            this.payDateDataGridViewTextBoxColumn.DataPropertyName = "PayDate";
+            this.payDateDataGridViewTextBoxColumn.HeaderText = "تاریخ";
+            this.payDateDataGridViewTextBoxColumn.Name = "payDateDataGridViewTextBoxColumn";
+            this.payDateDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // payTypeDataGridViewTextBoxColumn
+            // 
+            this.payTypeDataGridViewTextBoxColumn.DataPropertyName = "PayType";
+            this.payTypeDataGridViewTextBoxColumn.HeaderText = "نوع سند";
+            this.payTypeDataGridViewTextBoxColumn.Name = "payTypeDataGridViewTextBoxColumn";
+            this.payTypeDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // payDescDataGridViewTextBoxColumn
+            // 
+            this.payDescDataGridViewTextBoxColumn.DataPropertyName = "PayDesc";
+            this.payDescDataGridViewTextBoxColumn.HeaderText = "توضیحات";
+            this.payDescDataGridViewTextBoxColumn.Name = "payDescDataGridViewTextBoxColumn";
+            this.payDescDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // tarakoneshDataGridViewTextBoxColumn
+            // 
+            this.tarakoneshDataGridViewTextBoxColumn.DataPropertyName = "Tarakonesh";
+            this.tarakoneshDataGridViewTextBoxColumn.HeaderText = "شماره تراکنش";
+            this.tarakoneshDataGridViewTextBoxColumn.Name = "tarakoneshDataGridViewTextBoxColumn";
+            this.tarakoneshDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // payBedDataGridViewTextBoxColumn
+            // 
+            this.payBedDataGridViewTextBoxColumn.DataPropertyName = "PayBed";
+            this.payBedDataGridViewTextBoxColumn.HeaderText = "بدهکار";
+            this.payBedDataGridViewTextBoxColumn.Name = "payBedDataGridViewTextBoxColumn";
+            this.payBedDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // payBesDataGridViewTextBoxColumn
+            // 
+            this.payBesDataGridViewTextBoxColumn.DataPropertyName = "PayBes";
+            this.payBesDataGridViewTextBoxColumn.HeaderText = "بستانکار";
+            this.payBesDataGridViewTextBoxColumn.Name = "payBesDataGridViewTextBoxColumn";
+            this.payBesDataGridViewTextBoxColumn.ReadOnly = true;
             // 
             // tblPaymentsBindingSource
             // 
