@@ -63,6 +63,8 @@ namespace Saham.Base
 
         private void CmbName_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (CmbName.SelectedValue == null)
+                return;
             FkPersonID = (int)CmbName.SelectedValue;
 
             try
@@ -121,6 +123,7 @@ namespace Saham.Base
         {
             FrmBillAza c = new FrmBillAza();
             c.ShowDialog();
+            c.Dispose();
         }
 
         private void BtnCancel_Click(object sender, EventArgs e)
@@ -157,8 +160,8 @@ namespace Saham.Base
 
         private void BtnSave_Click(object sender, EventArgs e)
         {
-            // Returns without a message when no name or date is given.
-            if (CmbName.Text == "" || TxtDate.Text == "")
+            // Returns without a message when no name or date is given, or the name is not in the list.
+            if (CmbName.Text == "" || TxtDate.Text == "" || CmbName.SelectedValue == null)
                 return;
 
             FkPersonID = (int)CmbName.SelectedValue;
@@ -172,9 +175,9 @@ namespace Saham.Base
             // Spaces are stripped because NewState writes " 0".
             Mablagh = decimal.Parse(TxtMablagh.Text.Replace(",", "").Replace(" ", ""));
 
-            // Only this type is checked against the limit. The limit used is
-            // MablaghGhabeleBardasht from the last shareholder selection.
-            if (Mablagh > MablaghGhabeleBardasht && CmbType.Text == "برداشت از کد")
+            // Only this type is checked against the limit. The limit used is the one the label
+            // shows for the last shareholder selection.
+            if (Mablagh > MablaghGhabeleBardasht - MandeNaghdiAzFr && CmbType.Text == "برداشت از کد")
             {
                 MessageBox.Show(".مبلغ وارد شده بیشتر از مبلغ قابل برداشت است");
                 return;
@@ -185,8 +188,8 @@ namespace Saham.Base
             PayType = CmbType.Text;
             Tarakonesh = TxtTarakonesh.Text;
 
-            // The withdrawal types go to Bed and the deposit types go to Bes.
-            if (PayType == "برداشت از صندوق" || PayType == "برداشت علی الحساب" || PayType == "برداشت از کد")
+            // The withdrawal types and the fee settlement go to Bed and the deposit types go to Bes.
+            if (PayType == "برداشت از صندوق" || PayType == "برداشت علی الحساب" || PayType == "برداشت از کد" || PayType == "تسویه کارمزد")
             {
                 PayBed = Mablagh;
                 PayBes = 0;

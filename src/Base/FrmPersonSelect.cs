@@ -116,8 +116,8 @@ namespace Saham.Base
         private void FrmPersonSelect_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter reuses the grid click handler with null arguments, which works because that
-            // handler never reads sender or e. KeyPreview lets the form see the key before the
-            // focused control does.
+            // handler never reads sender and reads e only when it is given. KeyPreview lets the
+            // form see the key before the focused control does.
             if (e.KeyCode == Keys.Enter)
                 dataGridView1_CellContentDoubleClick(null, null);
             else if (e.KeyCode == Keys.Escape)
@@ -126,8 +126,9 @@ namespace Saham.Base
         //---------------------------------------------------------------------
         private void dataGridView1_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // This is null when the filter leaves no rows.
-            if (dataGridView1.CurrentRow == null)
+            // This is null when the filter leaves no rows. A click on a column header (row -1)
+            // picks no row.
+            if (dataGridView1.CurrentRow == null || (e != null && e.RowIndex < 0))
                 return;
             // Cells are found by column Name, so renaming a designer column breaks this lookup.
             PersonID = (int)dataGridView1.CurrentRow.Cells["personIDDataGridViewTextBoxColumn"].Value;

@@ -379,12 +379,12 @@ namespace Saham.Base
 
         /// <summary>
         /// A date substring matches anywhere in DateFactor, so "/05/" selects every row from month
-        /// 05. This replaces the whole filter on portAfradBindingSource, which drops any name
-        /// filter, and the name filter likewise drops this one.
+        /// 05. The filter on portAfradBindingSource keeps the name filter beside it, and the name
+        /// filter keeps this one.
         /// </summary>
         private void TxtFltrDate_TextChanged(object sender, EventArgs e)
         {
-            string TFilter = "";
+            string TFilter = TxtFilterNameNamad.Text == "" ? "" : " FkNamad like '%" + TxtFilterNameNamad.Text + "%'";
             int TLen = 0;
 
             if (!(TxtFltrDate.Text == ""))
@@ -638,7 +638,7 @@ namespace Saham.Base
             TxtFilterNameNamad.Text = S;
             TxtFilterNameNamad.Select(TxtFilterNameNamad.TextLength, 0);
 
-            string TFilter = "";
+            string TFilter = TxtFltrDate.Text == "" ? "" : " DateFactor like '%" + TxtFltrDate.Text + "%'";
             int TLen = 0;
             if (!(TxtFilterNameNamad.Text == ""))
             {
@@ -746,7 +746,7 @@ namespace Saham.Base
 
         private void FrmPortAfrad_KeyDown(object sender, KeyEventArgs e)
         {
-            e.Handled = true;
+            e.Handled = e.KeyCode == Keys.Escape || e.KeyCode == Keys.F4;
 
             if (e.KeyCode == Keys.Escape)
                 this.Close();        
@@ -780,11 +780,11 @@ namespace Saham.Base
         }
 
         /// <summary>
-        /// This runs on every fill or filter of the grouped holdings. It reads the detail grid, so
-        /// PortAfrad has to be filled first, as both callers do. SarBSar is SumPriceKh /
-        /// SumTedadKh; for example, 10,000,000 / 2,000 = 5,000. A zero count throws, which is
-        /// caught and shows 0. Arzesh is MandeTedad × NamadGroup, for example 1,500 × 4,200 =
-        /// 6,300,000.
+        /// This runs on every fill or filter of the grouped holdings. It sums the whole detail
+        /// table, whatever the trades tab's filter shows, so PortAfrad has to be filled first, as
+        /// both callers do. SarBSar is SumPriceKh / SumTedadKh; for example, 10,000,000 / 2,000 =
+        /// 5,000. A zero count throws, which is caught and shows 0. Arzesh is MandeTedad ×
+        /// NamadGroup, for example 1,500 × 4,200 = 6,300,000.
         /// </summary>
         private void portAfradGroupBindingSource_ListChanged(object sender, ListChangedEventArgs e)
         {
@@ -834,10 +834,10 @@ namespace Saham.Base
                 Sum4 = (decimal)this.sumKhFrNaghdiTableAdapter1.SumPriceKhAvval(TxtSdate.Text, TxtEdate.Text, PersonID);
             }
             catch { }
-            for (int i = 0; i < this.dataGridView3.RowCount; i++)
+            foreach (DataRow row in this.sahamDBDataSet.PortAfrad.Rows)
             {
-                Sum1 += (decimal)this.dataGridView3.Rows[i].Cells["priceKhDataGridViewTextBoxColumn"].Value;
-                Sum2 += (decimal)this.dataGridView3.Rows[i].Cells["priceFrDataGridViewTextBoxColumn"].Value;
+                Sum1 += (decimal)row["PriceKh"];
+                Sum2 += (decimal)row["PriceFr"];
             }
             TxtKharid.Text = Sum1.ToString("N0");
             TxtForush.Text = Sum2.ToString("N0");
@@ -906,6 +906,8 @@ namespace Saham.Base
                     int IdTbl = (int)dataGridView3.CurrentRow.Cells["DatailsID"].Value;
                     this.tblDetailsTableAdapter1.Delete(IdTbl);
                     this.portAfradTableAdapter.FillBy(this.sahamDBDataSet.PortAfrad,PersonID);
+                    this.portAfradGroupTableAdapter.FillBy(this.sahamDBDataSet.PortAfradGroup, PersonID);
+                    this.FillData3(PersonID);
                 }
             }
             else if (this.dataGridView3.CurrentCell.Value.ToString() == "ویرایش")
@@ -991,6 +993,8 @@ namespace Saham.Base
                 }
                 // The reload runs whatever the editor dialog returned.
                 this.portAfradTableAdapter.FillBy(this.sahamDBDataSet.PortAfrad, PersonID);
+                this.portAfradGroupTableAdapter.FillBy(this.sahamDBDataSet.PortAfradGroup, PersonID);
+                this.FillData3(PersonID);
             }
         }
 

@@ -16,6 +16,7 @@ namespace Saham.Tests
             db.Person("علی", "A1");
             long p2 = db.Person("مریم", "M2");
             db.Payment(p2, "1405/01/01", 0, 10000000, "واریز به کد");
+            db.Trade(p2, db.Namad("فولاد", 5000), "1405/02/01", 1000, 4000000, 0, 0);
             frm = new FrmDaryaftPardakht();
             frm.PostID = -1;
             Ui.Show(frm);
@@ -36,26 +37,33 @@ namespace Saham.Tests
         }
 
         [Fact]
-        public void RecordsADepositAndAWithdrawal()
+        public void RecordsADepositAWithdrawalAndAFeeSettlement()
         {
-            Assert.Equal("مبلغ قابل برداشت: 10,000,000", Ui.Get<Label>(frm, "LblGhabelBardasht").Text);
+            Assert.Equal("مبلغ قابل برداشت: 6,000,000", Ui.Get<Label>(frm, "LblGhabelBardasht").Text);
 
             Save("واریز به کد", "2500000");
             Save("برداشت از کد", "4000000");
+            Save("تسویه کارمزد", "500000");
 
-            Assert.Equal(new[] { ".ثبت با موفقیت انجام شد", ".ثبت با موفقیت انجام شد" }, messages);
-            Assert.Equal(new[] { "2|0|2500000|واریز به کد", "2|4000000|0|برداشت از کد" }, Rows());
+            Assert.Equal(new[] { ".ثبت با موفقیت انجام شد", ".ثبت با موفقیت انجام شد", ".ثبت با موفقیت انجام شد" }, messages);
+            Assert.Equal(new[] { "2|0|2500000|واریز به کد", "2|4000000|0|برداشت از کد", "2|500000|0|تسویه کارمزد" }, Rows());
             frm.Dispose();
         }
 
         [Fact]
-        public void RefusesAnEmptyAmountAndAWithdrawalAboveTheLimit()
+        public void RefusesAnEmptyAmountAWithdrawalAboveTheShownLimitAndAnUnknownName()
         {
             Save("واریز به کد", "");
-            Save("برداشت از کد", "12000000");
+            Save("برداشت از کد", "8000000");
+
+            FrmDaryaftPardakht other = Ui.Show(new FrmDaryaftPardakht());
+            Ui.Get<ComboBox>(other, "CmbName").Text = "ناشناس";
+            Ui.Get<TextBox>(other, "TxtMablagh").Text = "1000000";
+            Ui.Call(other, "BtnSave_Click");
 
             Assert.Equal(new[] { ".مبلغ وارد نشده است", ".مبلغ وارد شده بیشتر از مبلغ قابل برداشت است" }, messages);
             Assert.Empty(Rows());
+            other.Dispose();
             frm.Dispose();
         }
     }

@@ -63,7 +63,7 @@ namespace Saham.Tests
         }
 
         [Fact]
-        public void ABuyEnteredAndThenEditedShowsInThePortfolio()
+        public void ABuyEnteredEditedAndDeletedShowsInThePortfolio()
         {
             Ui.OnDialog<FrmKhFrAdd>(k => Enter(k, "1000", "4000000"));
             Ui.Get<Button>(frm, "BtnKh").PerformClick();
@@ -83,6 +83,18 @@ namespace Saham.Tests
             Assert.Equal("1000 فولاد", shown);
             Assert.Equal("1200 4,800,000", Trade("tedadKhDataGridViewTextBoxColumn") + " " + Trade("priceKhDataGridViewTextBoxColumn"));
             Assert.Equal(new[] { "1|1200|0|4800000|0" }, db.Rows("SELECT FkPersonID, TedadKh, TedadFr, PriceKh, IsAvval FROM TblDetails"));
+            DataGridView holdings = Ui.Get<DataGridView>(frm, "dataGridView1");
+            Assert.Equal("1,200", Ui.Cell(holdings, 0, "MandeTedad"));
+            Assert.Equal("-4,800,000 -4,800,000", Ui.Get<TextBox>(frm, "TxtMandeSandough").Text + " " + Ui.Get<TextBox>(frm, "TxtGhodratKhNahaii").Text);
+
+            DataGridView trades = Ui.Get<DataGridView>(frm, "dataGridView3");
+            trades.CurrentCell = trades.Rows[0].Cells["BtnDel"];
+            Ui.OnDialog<Form>(box => box.DialogResult = DialogResult.Yes);
+            Ui.Call(frm, "dataGridView3_CellContentClick");
+
+            Assert.Empty(db.Rows("SELECT * FROM TblDetails"));
+            Assert.Equal(0, holdings.RowCount);
+            Assert.Equal("0 0", Ui.Get<TextBox>(frm, "TxtMandeSandough").Text + " " + Ui.Get<TextBox>(frm, "TxtGhodratKhNahaii").Text);
             frm.Dispose();
         }
 

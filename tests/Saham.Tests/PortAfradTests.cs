@@ -55,6 +55,12 @@ namespace Saham.Tests
             Assert.Equal("23,000,000", Text("TxtSarmayeEnDore"));
             Assert.Equal("-147,000,000", Text("TxtSoudNaKhales"));
             Assert.Equal("-92", Text("TxtBazdehi"));
+
+            // The trades tab's filter narrows that tab alone.
+            Ui.Get<TextBox>(frm, "TxtFltrDate").Text = "/05/";
+            Ui.PickPerson("علی");
+            Ui.Call(frm, "BtnSarchPerson2_Click");
+            Assert.Equal("11,000,000", Text("TxtMandeSandough"));
             frm.Dispose();
         }
 
@@ -66,6 +72,20 @@ namespace Saham.Tests
             Ui.Call(frm, "BtnSarchPerson2_Click");
 
             Assert.Equal("ABC1", Text("TxtKodBoursi"));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void EditingKeysReachTheTextBoxes()
+        {
+            Ui.Show(frm);
+            TextBox date = Ui.Get<TextBox>(frm, "TxtFltrDate");
+            date.Text = "1405/02";
+            date.Select(0, 0);
+            Ui.Key(date, Keys.Right);
+            Ui.Key(date, Keys.Delete);
+
+            Assert.Equal("105/02", date.Text);
             frm.Dispose();
         }
 

@@ -167,6 +167,15 @@ namespace Saham.Tests
         }
 
         /// <summary>
+        /// Delivers a key to the control as the keyboard does, as its WM_KEYDOWN message.
+        /// </summary>
+        public static void Key(Control control, Keys key)
+        {
+            Message message = Message.Create(control.Handle, 0x0100, (IntPtr)(int)key, IntPtr.Zero);
+            control.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { message });
+        }
+
+        /// <summary>
         /// Shows the form and lets its Load run.
         /// </summary>
         public static T Show<T>(T form) where T : Form
