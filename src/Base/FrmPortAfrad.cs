@@ -301,8 +301,7 @@ namespace Saham.Base
         public void FillData2(int P1)
         {
 
-            System.Data.DataTable Dt = new System.Data.DataTable();
-            Dt=this.tblGharardadTableAdapter1.GetDataByPersonIDEdate(P1);
+            DataTable Dt = this.tblGharardadTableAdapter1.GetDataByPersonIDEdate(P1);
             if (Dt.Rows.Count > 0)
             {
             this.GhodratKharidAval = (decimal)Dt.Rows[0]["GhodratKharidAval"];
@@ -312,7 +311,7 @@ namespace Saham.Base
             this.TxtEdate.Text = Dt.Rows[0]["Edate"].ToString();
             this.TxtSdate.Text = Dt.Rows[0]["Sdate"].ToString();
             // The stored fee must be a whole number. Text such as 12.5 makes int.Parse throw.
-            this.KarmozdSabadGardan = (decimal)int.Parse(Dt.Rows[0]["KarmozdSabadGardan"].ToString());
+            this.KarmozdSabadGardan = int.Parse(Dt.Rows[0]["KarmozdSabadGardan"].ToString());
             VarizBCode = 0;
             // A null sum or a query error leaves VarizBCode at 0.
             try
@@ -373,7 +372,7 @@ namespace Saham.Base
             }
             catch
             {
-                MessageBox.Show(".كاراكتر غير قابل جستجو مي باشد", "خطا در ورودي", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(".كاراكتر غير قابل جستجو مي باشد", "خطا در ورودي", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -402,7 +401,7 @@ namespace Saham.Base
             }
             catch
             {
-                MessageBox.Show(".كاراكتر غير قابل جستجو مي باشد", "خطا در ورودي", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(".كاراكتر غير قابل جستجو مي باشد", "خطا در ورودي", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -655,7 +654,7 @@ namespace Saham.Base
                 }
                 catch
                 {
-                    MessageBox.Show(".كاراكتر غير قابل جستجو مي باشد", "خطا در ورودي", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(".كاراكتر غير قابل جستجو مي باشد", "خطا در ورودي", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
         }
 
